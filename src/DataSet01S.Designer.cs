@@ -545,13 +545,13 @@ namespace vettev {
             
             private global::System.Data.DataColumn columnbreeds_name;
             
-            private breedsRowChangeEventHandler breedsRowChanging;
+            public event breedsRowChangeEventHandler breedsRowChanging;
             
-            private breedsRowChangeEventHandler breedsRowChanged;
+            public event breedsRowChangeEventHandler breedsRowChanged;
             
-            private breedsRowChangeEventHandler breedsRowDeleting;
+            public event breedsRowChangeEventHandler breedsRowDeleting;
             
-            private breedsRowChangeEventHandler breedsRowDeleted;
+            public event breedsRowChangeEventHandler breedsRowDeleted;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
