@@ -12,7 +12,7 @@ public class DataSet01VTests {
         Assert.Equal(43, ds.Tables.Count);
         ds.viewDataTablecalendars.Columns.Add("calendars_title");
         ds.viewDataTablecalendars.Rows.Add("Vaccination");
-        Assert.Equal("Vaccination", ((DataTable)ds.Tables["viewDataTablecalendars"]).Rows[0][0]);
+        Assert.Equal("Vaccination", ds.Tables["viewDataTablecalendars"].Rows[0][0]);
         ds.Tables.Remove(ds.viewDataTablecalendars);
         Assert.Null(ds.viewDataTablecalendars);
         Assert.NotNull(ds.subviewDataTablecalendars);
