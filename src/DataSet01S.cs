@@ -252,6 +252,12 @@ namespace vettev {
             }
         }
         
+        public override global::System.Data.DataSet Clone() {
+            DataSet01S cln = ((DataSet01S)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
         internal void InitVars() {
             this.InitVars(true);
         }
@@ -283,6 +289,12 @@ namespace vettev {
                 get {
                     return this.columnbreeds_name;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                breedsDataTable cln = ((breedsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -413,6 +425,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                familiesDataTable cln = ((familiesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columnfamilies_id = base.Columns["families_id"];
             }
@@ -453,6 +471,12 @@ namespace vettev {
                 get {
                     return this.columncustomers_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                customersDataTable cln = ((customersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -497,6 +521,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                usersDataTable cln = ((usersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columnusers_id = base.Columns["users_id"];
             }
@@ -537,6 +567,12 @@ namespace vettev {
                 get {
                     return this.columnrooms_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                roomsDataTable cln = ((roomsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -637,6 +673,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                calendarsDataTable cln = ((calendarsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columncalendars_id = base.Columns["calendars_id"];
                 this.columncustomers_id = base.Columns["customers_id"];
@@ -651,6 +693,11 @@ namespace vettev {
             private void InitClass() {
                 this.columncalendars_id = new global::System.Data.DataColumn("calendars_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncalendars_id);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columncalendars_id}, true));
+                this.columncalendars_id.AutoIncrement = true;
+                this.columncalendars_id.AutoIncrementSeed = -1;
+                this.columncalendars_id.AutoIncrementStep = -1;
                 this.columncustomers_id = new global::System.Data.DataColumn("customers_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncustomers_id);
                 this.columnusers_id = new global::System.Data.DataColumn("users_id", typeof(int), null, global::System.Data.MappingType.Element);
@@ -698,6 +745,12 @@ namespace vettev {
                 get {
                     return this.columntaxes_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                taxesDataTable cln = ((taxesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -789,6 +842,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                animalsDataTable cln = ((animalsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columnanimals_id = base.Columns["animals_id"];
                 this.columnbreeds_id = base.Columns["breeds_id"];
@@ -845,6 +904,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                treatmentsDataTable cln = ((treatmentsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columntaxes_id = base.Columns["taxes_id"];
                 this.columntreatmentscategories_id = base.Columns["treatmentscategories_id"];
@@ -890,6 +955,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                treatmentscategoriesDataTable cln = ((treatmentscategoriesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columntreatmentscategories_id = base.Columns["treatmentscategories_id"];
             }
@@ -930,6 +1001,12 @@ namespace vettev {
                 get {
                     return this.columnanimalsnotestypes_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                animalsnotestypesDataTable cln = ((animalsnotestypesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -988,6 +1065,12 @@ namespace vettev {
                 get {
                     return this.columnusers_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                animalsnotesDataTable cln = ((animalsnotesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -1070,6 +1153,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                animalstreatmentsDataTable cln = ((animalstreatmentsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columnanimals_id = base.Columns["animals_id"];
                 this.columntreatmentscategories_id = base.Columns["treatmentscategories_id"];
@@ -1148,6 +1237,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                invoicesDataTable cln = ((invoicesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columninvoices_id = base.Columns["invoices_id"];
                 this.columncustomers_id = base.Columns["customers_id"];
@@ -1199,6 +1294,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                invoicesitemsDataTable cln = ((invoicesitemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columninvoices_id = base.Columns["invoices_id"];
             }
@@ -1241,6 +1342,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                paystatusDataTable cln = ((paystatusDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columnpaystatus_id = base.Columns["paystatus_id"];
             }
@@ -1281,6 +1388,12 @@ namespace vettev {
                 get {
                     return this.columninvoices_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                invoicespaymentsDataTable cln = ((invoicespaymentsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {
@@ -1465,6 +1578,12 @@ namespace vettev {
                 }
             }
             
+            public override global::System.Data.DataTable Clone() {
+                estimatesDataTable cln = ((estimatesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
             internal void InitVars() {
                 this.columnestimates_id = base.Columns["estimates_id"];
                 this.columncustomers_id = base.Columns["customers_id"];
@@ -1511,6 +1630,12 @@ namespace vettev {
                 get {
                     return this.columnestimates_id;
                 }
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                estimatesitemsDataTable cln = ((estimatesitemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             
             internal void InitVars() {

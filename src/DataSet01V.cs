@@ -356,6 +356,12 @@ namespace vettev {
             }
         }
         
+        public override global::System.Data.DataSet Clone() {
+            DataSet01V cln = ((DataSet01V)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
         internal void InitVars() {
             this.InitVars(true);
         }

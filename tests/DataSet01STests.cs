@@ -27,6 +27,17 @@ public class DataSet01STests {
     }
 
     [Fact]
+    public void CopiesKeepTheirTypedTablesAndColumns() {
+        DataSet01S ds = new DataSet01S();
+        ds.calendars.Rows.Add(10, 3, 1, 1);
+        DataSet01S changes = (DataSet01S)ds.GetChanges();
+        Assert.Same(changes.Tables["calendars"], changes.calendars);
+        Assert.Equal(1, changes.calendars.Rows.Count);
+        DataSet01S.calendarsDataTable copy = (DataSet01S.calendarsDataTable)ds.calendars.Copy();
+        Assert.Equal(10, copy.Rows[0][copy.calendars_idColumn]);
+    }
+
+    [Fact]
     public void ARemovedTableIsNoLongerReachedThroughItsProperty() {
         DataSet01S ds = new DataSet01S();
         ds.Tables.Remove(ds.payments);

@@ -13,6 +13,7 @@ public class DataSet01VTests {
         ds.viewDataTablecalendars.Columns.Add("calendars_title");
         ds.viewDataTablecalendars.Rows.Add("Vaccination");
         Assert.Equal("Vaccination", ds.Tables["viewDataTablecalendars"].Rows[0][0]);
+        Assert.Equal("Vaccination", ((DataSet01V)ds.Copy()).viewDataTablecalendars.Rows[0][0]);
         ds.Tables.Remove(ds.viewDataTablecalendars);
         Assert.Null(ds.viewDataTablecalendars);
         Assert.NotNull(ds.subviewDataTablecalendars);

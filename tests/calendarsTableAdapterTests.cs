@@ -103,5 +103,7 @@ public class calendarsTableAdapterTests {
         this.adapter.ClearBeforeFill = false;
         this.adapter.FillBy(table, first);
         Assert.Equal(2, table.Rows.Count);
+        this.adapter.FillBy(table, first);
+        Assert.Equal(2, table.Rows.Count);
     }
 }
